@@ -193,7 +193,7 @@ namespace FitnessManager
                 request.Method = WebRequestMethods.Ftp.UploadFile;
                 request.Credentials = new NetworkCredential(UserName, UserPass);
 
-                StreamReader sourceStream = new StreamReader("data\\control\\lic.reg");
+                StreamReader sourceStream = new StreamReader("data/control/lic.reg");
                 byte[] fileContents = Encoding.UTF8.GetBytes(sourceStream.ReadToEnd());
                 sourceStream.Close();
                 request.ContentLength = fileContents.Length;
@@ -208,7 +208,7 @@ namespace FitnessManager
             catch (Exception f)
             {
                 System.Windows.Forms.MessageBox.Show("Erreur pendant l'enregistrement, veuillez vérifier votre connexion internet" + "\r\n" + f.ToString());
-                FileInfo LicenceFile = new FileInfo("data\\control\\lic.reg");
+                FileInfo LicenceFile = new FileInfo("data/control/lic.reg");
                 LicenceFile.Delete();
 
                 this.frmParent.Close();
@@ -218,7 +218,7 @@ namespace FitnessManager
 
         protected void FnSaveLic()
         {
-            FileStream fs = new FileStream("data\\control\\lic.reg", FileMode.Create);
+            FileStream fs = new FileStream("data/control/lic.reg", FileMode.Create);
             BinaryWriter w = new BinaryWriter(fs);
             // Write to the file:
             try
@@ -235,7 +235,7 @@ namespace FitnessManager
                 //erreur
                 try
                 {
-                    StreamWriter sw = File.AppendText("data\\errors.log");
+                    StreamWriter sw = File.AppendText("data/errors.log");
                     sw.WriteLine("*******************************************************************************************************************************");
                     sw.WriteLine(frmParent.ACTUALDATEREFERENCE.ToString("yyyyMMdd"));
                     sw.WriteLine(e.ToString());
@@ -257,7 +257,7 @@ namespace FitnessManager
         protected int FnLoadLic()
         {
             int error = 0;
-            FileStream fs = new FileStream("data\\control\\lic.reg", FileMode.Open);
+            FileStream fs = new FileStream("data/control/lic.reg", FileMode.Open);
             BinaryReader r = new BinaryReader(fs);
 
             try
@@ -274,7 +274,7 @@ namespace FitnessManager
                 //erreur
                 try
                 {
-                    StreamWriter sw = File.AppendText(".\\data\\errors.log");
+                    StreamWriter sw = File.AppendText("./data/errors.log");
                     sw.WriteLine("*******************************************************************************************************************************");
                     sw.WriteLine(frmParent.ACTUALDATEREFERENCE.ToString("yyyyMMdd"));
                     sw.WriteLine(e.ToString());
@@ -294,7 +294,7 @@ namespace FitnessManager
 
         protected void FnValidateLic()
         {
-            FileInfo LicenceFile = new FileInfo("data\\control\\lic.reg");
+            FileInfo LicenceFile = new FileInfo("data/control/lic.reg");
 
             if (LicenceFile.Exists)
             {

@@ -18,7 +18,7 @@ namespace FitnessManager
 {
     public partial class MainWindow : Form
     {
-        static string DBPATH = System.Windows.Forms.Application.StartupPath + @"\FitMgr.mdb";
+        static string DBPATH = System.Windows.Forms.Application.StartupPath + @"/FitMgr.mdb";
         static string connStringstatic = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPATH ;
 
         Member CurrentMember;
@@ -441,7 +441,7 @@ namespace FitnessManager
                     // When the member has no photo of their own, the default member.jpg from the
                     // program folder is shown. Its Name "none" tells the save code not to rename
                     // any file.
-                    FileStream fd = new FileStream(SavedStartupPath + "\\member.jpg", FileMode.Open, System.IO.FileAccess.Read);
+                    FileStream fd = new FileStream(SavedStartupPath + "/member.jpg", FileMode.Open, System.IO.FileAccess.Read);
                     MemberPic.Image = Image.FromStream(fd);
                     fd.Close();
                     MemberPic.Name = "none";
@@ -451,7 +451,7 @@ namespace FitnessManager
             }
             else
             {
-                FileStream fd = new FileStream(SavedStartupPath + "\\member.jpg", FileMode.Open, System.IO.FileAccess.Read);
+                FileStream fd = new FileStream(SavedStartupPath + "/member.jpg", FileMode.Open, System.IO.FileAccess.Read);
                 MemberPic.Image = Image.FromStream(fd);
                 fd.Close();
                 MemberPic.Name = "none";
@@ -502,6 +502,12 @@ namespace FitnessManager
         {
             bool ret = true;
 
+            DBConnection.Open();
+            OleDbCommand comm = new OleDbCommand("SELECT COUNT(*) FROM Member WHERE Numéro = ?", DBConnection);
+            comm.Parameters.AddWithValue("@Numero", Numéro);
+            ret = (int)comm.ExecuteScalar() == 0;
+            DBConnection.Close();
+
             return ret;
         }
 
@@ -548,9 +554,7 @@ namespace FitnessManager
 
             if (createNew)
             {
-                // This test runs after the blank-to-space pass, so an empty name has already
-                // become " " by this point.
-                if ( MTBDetails[2].Text != "" )
+                if ( MTBDetails[2].Text != " " )
                 {
                     if (FnCheckIfNumberIsFree(MNumDetails[1].Value.ToString()))
                     {
@@ -577,7 +581,7 @@ namespace FitnessManager
                     System.Windows.Forms.MessageBox.Show("Veuillez entrer un nom et prénom");
             }
             else
-                if (MTBDetails[2].Text != "")
+                if (MTBDetails[2].Text != " ")
                 {
                     DBConnection.Open();                    
 
@@ -712,10 +716,10 @@ namespace FitnessManager
 
         private string FnReturnPictureString(string NomPrénom, bool fullpathname)
         {
-            // This builds "<startup>\data\pictures\<name>.jpg" when a full path is requested,
+            // This builds "<startup>/data/pictures/<name>.jpg" when a full path is requested,
             // otherwise just "<name>.jpg". The member name is used as-is for the file name.
             if (fullpathname)
-                return SavedStartupPath + "\\data\\pictures\\" + NomPrénom + ".jpg";
+                return SavedStartupPath + "/data/pictures/" + NomPrénom + ".jpg";
             else
                 return NomPrénom + ".jpg";
         }
@@ -1076,7 +1080,7 @@ namespace FitnessManager
                     "\r\n Les données actuelles seront conservées.\r\nVoulez-vous continuer ?","Confirmation",MessageBoxButtons.YesNo,MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // delete the key
-                    FileInfo fl = new FileInfo("data\\control\\lic.reg");
+                    FileInfo fl = new FileInfo("data/control/lic.reg");
                     fl.Delete();
 
                     // close the program
