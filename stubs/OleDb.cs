@@ -125,7 +125,7 @@ namespace System.Data.OleDb
 
         public OleDbDataAdapter(string sql, string connectionString)
         {
-            adapter = new SqliteDataAdapter(OleDbConnection.ToSqlite(sql), "Data Source=" + OleDbConnection.DataSource(connectionString));
+            adapter = new SqliteDataAdapter(OleDbConnection.ToSqlite(sql), new OleDbConnection(connectionString).Connection);
         }
 
         public int Fill(DataTable table)
