@@ -35,6 +35,7 @@ namespace FitnessManager.Tests
                 // it: it is answered again until it has ended.
                 if (form is FrmLicence licence)
                 {
+                    handled.Add(licence);
                     if (answering)
                         continue;
                     answering = true;
@@ -62,6 +63,16 @@ namespace FitnessManager.Tests
         {
             Get<MainWindow>(licence, "frmParent").registered = true;
             licence.Close();
+        }
+
+        // ShowDialog leaves its dialogs undisposed, and their finalizers, run when the tests end,
+        // would lay out the licence dialog that owns a message box after its fonts are gone.
+        // Each test disposes them: the message boxes before the licence dialog that owns them.
+        public static void DisposeDialogs()
+        {
+            foreach (Form form in handled.OrderBy(form => form is FrmLicence).ToArray())
+                form.Dispose();
+            handled.Clear();
         }
 
         // A fresh start has no database, no licence file and no photos.

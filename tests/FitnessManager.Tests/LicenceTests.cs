@@ -4,8 +4,10 @@ using Xunit;
 
 namespace FitnessManager.Tests
 {
-    public class LicenceTests
+    public class LicenceTests : System.IDisposable
     {
+        public void Dispose() => Gui.DisposeDialogs();
+
         static void Quit(FrmLicence licence)
         {
             Gui.Click(licence, "BTCancel");

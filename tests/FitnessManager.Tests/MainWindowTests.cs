@@ -8,8 +8,10 @@ using Xunit;
 
 namespace FitnessManager.Tests
 {
-    public class MainWindowTests
+    public class MainWindowTests : System.IDisposable
     {
+        public void Dispose() => Gui.DisposeDialogs();
+
         // The test command sets the clock inside the trial window.
         static readonly DateTime Today = DateTime.Today;
         static readonly string Pictures = Path.Combine(Application.StartupPath, "data/pictures/");
