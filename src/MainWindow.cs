@@ -54,6 +54,9 @@ namespace FitnessManager
         public MainWindow()
         {
             InitializeComponent();
+            // Mono sizes a ToolStripTextBox from its TextBox, not from the designed Size: the
+            // search box keeps its designed width this way.
+            TSBSearch.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             ACTUALDATE = System.DateTime.Now;
             ACTUALDATEREFERENCE = System.DateTime.Now;
            
@@ -464,13 +467,13 @@ namespace FitnessManager
             {
                 // An empty ID cell means a row without a database ID, so the form opens blank for
                 // a new member instead of loading a record.
-                if (DGVListMembers.Rows[e.RowIndex].Cells[0].Value.ToString() != "")
+                if (Convert.ToString(DGVListMembers.Rows[e.RowIndex].Cells[0].Value) != "")
                 {
                     FnFillFLPDetailsMembers(DGVListMembers.Rows[e.RowIndex].Cells[0].Value.ToString(), true);
                 }
                 else
                 {
-                    FnFillFLPDetailsMembers(DGVListMembers.Rows[e.RowIndex].Cells[0].Value.ToString(), false);
+                    FnFillFLPDetailsMembers(Convert.ToString(DGVListMembers.Rows[e.RowIndex].Cells[0].Value), false);
                 }
             }
         }

@@ -102,5 +102,18 @@ namespace FitnessManager.Tests
             Assert.False(window.demo);
             Assert.True(window.IsDisposed);
         }
+
+        // Run alone, in the test command's second pass, under a clock from May on.
+        [Fact]
+        [Trait("Clock", "FromMay")]
+        public void S6_TrialExpired_ClosesTheWindow()
+        {
+            Gui.Reset();
+
+            MainWindow window = new MainWindow();
+
+            Assert.StartsWith("Version d'essai expirée", Assert.Single(Gui.Shown));
+            Assert.True(window.IsDisposed);
+        }
     }
 }

@@ -170,6 +170,22 @@ namespace FitnessManager.Tests
         }
 
         [Fact]
+        public void M5_ClickTheEmptyNewRow_GivesABlankFormWithTheNextNumber()
+        {
+            using (MainWindow w = StartWithMembers())
+            {
+                Gui.Open(w, "Dupont Jean");
+
+                Gui.CellClick(Gui.List(w), Gui.List(w).Rows.Count - 1);
+
+                Assert.True(Gui.List(w).Rows[Gui.List(w).Rows.Count - 1].IsNewRow);
+                Assert.Equal("", Gui.Texts(w)[2].Text);
+                Assert.Equal(3, Gui.Number(w).Value);
+                Assert.Equal("Nouveau", Gui.Get<Button>(w, "BTSaveMember").Text);
+            }
+        }
+
+        [Fact]
         public void M6_SaveEditedMember_UpdatesTheRow_AndThePhotoFollowsTheName()
         {
             using (MainWindow w = StartWithMembers())
@@ -224,6 +240,7 @@ namespace FitnessManager.Tests
                 Gui.AddMember(w, "Jeanne d'Arc", true, Today, Today);
                 Gui.AddMember(w, "Martin Paul", true, Today, Today, 12);
                 ToolStripTextBox search = Gui.Get<ToolStripTextBox>(w, "TSBSearch");
+                Assert.Equal(100, search.Width);
 
                 search.Text = "jean";
                 Assert.Equal(new[] { "Dupont Jean", "Jeanne d'Arc" }, Gui.Names(w));
