@@ -227,8 +227,9 @@ namespace FitnessManager
 
             DGVListMembers.DataSource = bSource;
 
-            // The handler is attached again each time the list is rebuilt, so every rebuild adds
-            // one more subscription to CellClick.
+            // The handler is detached before it is attached, so a rebuild of the list keeps a single
+            // subscription to CellClick.
+            DGVListMembers.CellClick -= new DataGridViewCellEventHandler(FnOnClickDGVListMembers_CellClick);
             DGVListMembers.CellClick += new DataGridViewCellEventHandler(FnOnClickDGVListMembers_CellClick);
 
             // Column 0 is the ID from the SELECT. It stays in the data so cell clicks can read it,
@@ -433,10 +434,10 @@ namespace FitnessManager
                 if (myFI.Exists)
                 {
                     MemberPic.Name = myFI.Name;
-                    // The stream is closed right after the image is loaded. Image.FromStream
-                    // expects its stream to stay open while the image is in use.
+                    // Image.FromStream expects its stream to stay open while the image is in use,
+                    // so the image is copied into a Bitmap of its own before the stream is closed.
                     FileStream fs = new FileStream(imgname, FileMode.Open, System.IO.FileAccess.Read);
-                    MemberPic.Image = Image.FromStream(fs);
+                    using (Image img = Image.FromStream(fs)) MemberPic.Image = new Bitmap(img);
                     fs.Close();
                 }
                 else
@@ -445,7 +446,7 @@ namespace FitnessManager
                     // program folder is shown. Its Name "none" tells the save code not to rename
                     // any file.
                     FileStream fd = new FileStream(SavedStartupPath + "/member.jpg", FileMode.Open, System.IO.FileAccess.Read);
-                    MemberPic.Image = Image.FromStream(fd);
+                    using (Image img = Image.FromStream(fd)) MemberPic.Image = new Bitmap(img);
                     fd.Close();
                     MemberPic.Name = "none";
                 }
@@ -455,7 +456,7 @@ namespace FitnessManager
             else
             {
                 FileStream fd = new FileStream(SavedStartupPath + "/member.jpg", FileMode.Open, System.IO.FileAccess.Read);
-                MemberPic.Image = Image.FromStream(fd);
+                using (Image img = Image.FromStream(fd)) MemberPic.Image = new Bitmap(img);
                 fd.Close();
                 MemberPic.Name = "none";
             }
@@ -568,11 +569,11 @@ namespace FitnessManager
 
                         object[] values = new object[] {
                             MNumDetails[1].Value.ToString(),
-                            MTBDetails[2].Text, DTPDetails[3].Value.Date.ToString("dd/MM/yyyy"),
+                            MTBDetails[2].Text, DTPDetails[3].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                             MTBDetails[4].Text, MTBDetails[5].Text, MTBDetails[6].Text,
-                            DTPDetails[7].Value.Date.ToString("dd/MM/yyyy"), MTBDetails[8].Text,
-                            DTPDetails[9].Value.Date.ToString("dd/MM/yyyy"),
-                            DTPDetails[10].Value.Date.ToString("dd/MM/yyyy"),
+                            DTPDetails[7].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), MTBDetails[8].Text,
+                            DTPDetails[9].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
+                            DTPDetails[10].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                             MTBDetails[11].Text, MCKBDetails[12].Checked };
 
                         FnInsertIntoDB(queir, values);
@@ -600,14 +601,14 @@ namespace FitnessManager
                     // ID last.
                     myCommand.Parameters.AddWithValue("@Numero", MNumDetails[1].Value.ToString());
                     myCommand.Parameters.AddWithValue("@Nom_membre", MTBDetails[2].Text);
-                    myCommand.Parameters.AddWithValue("@DateIn", DTPDetails[3].Value.Date.ToString("dd/MM/yyyy"));
+                    myCommand.Parameters.AddWithValue("@DateIn", DTPDetails[3].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
                     myCommand.Parameters.AddWithValue("@Adresse", MTBDetails[4].Text);
                     myCommand.Parameters.AddWithValue("@CodePostal", MTBDetails[5].Text);
                     myCommand.Parameters.AddWithValue("@Ville", MTBDetails[6].Text);
-                    myCommand.Parameters.AddWithValue("@date_naissance", DTPDetails[7].Value.Date.ToString("dd/MM/yyyy"));
+                    myCommand.Parameters.AddWithValue("@date_naissance", DTPDetails[7].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
                     myCommand.Parameters.AddWithValue("@nationalite", MTBDetails[8].Text);
-                    myCommand.Parameters.AddWithValue("@Assurance", DTPDetails[9].Value.Date.ToString("dd/MM/yyyy"));
-                    myCommand.Parameters.AddWithValue("@Paye", DTPDetails[10].Value.Date.ToString("dd/MM/yyyy"));
+                    myCommand.Parameters.AddWithValue("@Assurance", DTPDetails[9].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                    myCommand.Parameters.AddWithValue("@Paye", DTPDetails[10].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
                     myCommand.Parameters.AddWithValue("@Remarque", MTBDetails[11].Text);
                     myCommand.Parameters.AddWithValue("@Actif", MCKBDetails[12].Checked);
                     myCommand.Parameters.AddWithValue("@ID", memberId);
@@ -690,7 +691,7 @@ namespace FitnessManager
 
         private void MemberPic_Click(object sender, EventArgs e)
         {
-            if (MTBDetails[2].Text != "")
+            if (MTBDetails[2].Text != "" && MTBDetails[2].Text != " ")
             {
                 OFDPicture.InitialDirectory = "c:\\";
                 OFDPicture.ShowDialog();
@@ -709,10 +710,10 @@ namespace FitnessManager
 
             FileInfo FI = new FileInfo(OFDPicture.FileName);
             FI.CopyTo(destPath, true);
-            FileStream fs = new FileStream(destPath, FileMode.Open, System.IO.FileAccess.Read);
-            MemberPic.Image = Image.FromStream(fs);
-
-            fs.Close();
+            // The stream is closed even when the file is not an image.
+            using (FileStream fs = new FileStream(destPath, FileMode.Open, System.IO.FileAccess.Read))
+            using (Image img = Image.FromStream(fs))
+                MemberPic.Image = new Bitmap(img);
 
             MemberPic.Name = FnReturnPictureString(MTBDetails[2].Text, false);
         }
@@ -729,8 +730,10 @@ namespace FitnessManager
 
         private void FnInitArticlesList()
         {            
-            // Each call appends these five articles again, so every reopening of the panel adds
-            // duplicates to the list.
+            // The five articles are added, and the click handler attached, at the first opening
+            // only: a reopening keeps the list and its edits.
+            if (articles.Count > 0)
+                return;
             articles.Add(new Article("0001", "Bouteilles d'eau"));
             articles.Add(new Article("0002", "Protéines" ));
             articles.Add(new Article("0003", "TurboMass"  ));
@@ -801,7 +804,10 @@ namespace FitnessManager
 
         private void BTSaveArticle_Click(object sender, EventArgs e)
         {
-            // CurrentArticle is set only after an article row has been clicked.
+            // CurrentArticle is set only after an article row has been clicked: before that there is
+            // nothing to save.
+            if (CurrentArticle == null)
+                return;
             CurrentArticle.Identifiant = ATBDetails[0].Text;
             CurrentArticle.Nom = ATBDetails[1].Text;
             CurrentArticle.Fournisseur = int.Parse(ATBDetails[2].Text);

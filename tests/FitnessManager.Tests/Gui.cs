@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -152,6 +153,13 @@ namespace FitnessManager.Tests
         {
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row) });
+        }
+
+        // The handlers that the grid's CellClick event holds: Mono keeps them under CellClickEvent.
+        public static int CellClickHandlers(DataGridView grid)
+        {
+            EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+            return events[typeof(DataGridView).GetField("CellClickEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)].GetInvocationList().Length;
         }
 
         public static string[] Names(MainWindow w)

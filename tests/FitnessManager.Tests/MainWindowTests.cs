@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,6 +61,7 @@ namespace FitnessManager.Tests
                 Assert.Equal(new[] { "Martin Paul", "Dupont Jean", "Durand Marc" }, Gui.Names(w));
                 Assert.Equal("", Gui.Texts(w)[2].Text);
                 Assert.Equal(3, Gui.Number(w).Value);
+                Assert.Equal(1, Gui.CellClickHandlers(Gui.List(w)));
             }
         }
 
@@ -188,25 +191,36 @@ namespace FitnessManager.Tests
         [Fact]
         public void M6_SaveEditedMember_UpdatesTheRow_AndThePhotoFollowsTheName()
         {
-            using (MainWindow w = StartWithMembers())
+            // Belgian French writes dates with '-': they are stored with '/' all the same.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-BE");
+            try
             {
-                File.Copy(DefaultPhoto, Pictures + "Dupont Jean.jpg");
-                Gui.Open(w, "Dupont Jean");
-                Gui.Texts(w)[2].Text = "Dupond Jean";
-                Gui.Texts(w)[6].Text = "Liège";
-                Gui.Active(w).Checked = false;
+                using (MainWindow w = StartWithMembers())
+                {
+                    File.Copy(DefaultPhoto, Pictures + "Dupont Jean.jpg");
+                    Gui.Open(w, "Dupont Jean");
+                    Gui.Texts(w)[2].Text = "Dupond Jean";
+                    Gui.Texts(w)[6].Text = "Liège";
+                    Gui.Active(w).Checked = false;
 
-                Gui.Click(w, "BTSaveMember");
+                    Gui.Click(w, "BTSaveMember");
 
-                Assert.Equal(new[] { "Martin Paul", "Dupond Jean", "Durand Marc" }, Gui.Names(w));
-                Assert.True(File.Exists(Pictures + "Dupond Jean.jpg"));
-                Assert.False(File.Exists(Pictures + "Dupont Jean.jpg"));
-                Gui.Open(w, "Martin Paul");
-                Gui.Open(w, "Dupond Jean");
-                Assert.Equal("Liège", Gui.Texts(w)[6].Text);
-                Assert.False(Gui.Active(w).Checked);
-                Assert.Equal("Dupond Jean.jpg", Gui.Get<PictureBox>(w, "MemberPic").Name);
-                Assert.Equal("3", w.FnQueryDB("SELECT COUNT(*) FROM Member"));
+                    Assert.Equal(new[] { "Martin Paul", "Dupond Jean", "Durand Marc" }, Gui.Names(w));
+                    Assert.True(File.Exists(Pictures + "Dupond Jean.jpg"));
+                    Assert.False(File.Exists(Pictures + "Dupont Jean.jpg"));
+                    Gui.Open(w, "Martin Paul");
+                    Gui.Open(w, "Dupond Jean");
+                    Assert.Equal("Liège", Gui.Texts(w)[6].Text);
+                    Assert.False(Gui.Active(w).Checked);
+                    Assert.Equal("Dupond Jean.jpg", Gui.Get<PictureBox>(w, "MemberPic").Name);
+                    Assert.Equal(Today, Gui.Dates(w)[3].Value);
+                    Assert.Equal("3", w.FnQueryDB("SELECT COUNT(*) FROM Member"));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
@@ -322,7 +336,11 @@ namespace FitnessManager.Tests
                 };
 
                 Gui.Call(w, "MemberPic_Click", photo, EventArgs.Empty);
-                Assert.Equal(new[] { "Veuillez introduire un  nom et prénom avant d'insérer une photo." }, Gui.Shown);
+                // A refused save leaves a space in the empty name.
+                Gui.Click(w, "BTSaveMember");
+                Gui.Call(w, "MemberPic_Click", photo, EventArgs.Empty);
+                Assert.Equal(new[] { "Veuillez introduire un  nom et prénom avant d'insérer une photo.", "Veuillez entrer un nom et prénom",
+                    "Veuillez introduire un  nom et prénom avant d'insérer une photo." }, Gui.Shown);
 
                 Gui.Texts(w)[2].Text = "Dupont Jean";
                 Gui.Call(w, "MemberPic_Click", photo, EventArgs.Empty);
@@ -340,8 +358,13 @@ namespace FitnessManager.Tests
             {
                 // Its toolbar button is hidden in the designer.
                 Gui.Call(w, "TSBArticles_Click", null, EventArgs.Empty);
+                Gui.Click(w, "BTSaveArticle");
+                Gui.Call(w, "TSBArticles_Click", null, EventArgs.Empty);
+                Gui.Call(w, "TSBArticles_Click", null, EventArgs.Empty);
                 DataGridView grid = Gui.Get<DataGridView>(w, "DGVArticles");
                 Assert.Equal(5, grid.Rows.Count);
+                Assert.Equal(5, Gui.Get<System.Collections.IList>(w, "articles").Count);
+                Assert.Equal(1, Gui.CellClickHandlers(grid));
                 Assert.Equal(new[] { "Identifiant", "Nom", "Fournisseur", "Prix", "StockMin", "StockCurrent", "Commande" },
                     grid.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName));
 
