@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Globalization;
@@ -328,11 +329,14 @@ namespace FitnessManager.Tests
                 PictureBox photo = Gui.Get<PictureBox>(w, "MemberPic");
                 string image = Path.Combine(Path.GetTempPath(), "fitmgr-photo.jpg");
                 new Bitmap(4, 3).Save(image, ImageFormat.Jpeg);
+                OpenFileDialog files = Gui.Get<OpenFileDialog>(w, "OFDPicture");
+                // The file is handed to FileOk as the Open button does: Mono's dialog stops at that
+                // button when the folder it kept from an earlier run (~/.mono/mwf_config) is gone.
                 Gui.AtOtherDialog = dialog =>
                 {
-                    OpenFileDialog files = Gui.Get<OpenFileDialog>(w, "OFDPicture");
-                    Gui.Get<ComboBox>(files, "fileNameComboBox").Text = image;
-                    Gui.Click(files, "openSaveButton");
+                    files.FileName = image;
+                    Gui.Call(files, "OnFileOk", new CancelEventArgs());
+                    dialog.DialogResult = DialogResult.OK;
                 };
 
                 Gui.Call(w, "MemberPic_Click", photo, EventArgs.Empty);
