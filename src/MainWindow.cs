@@ -709,11 +709,12 @@ namespace FitnessManager
             string destPath = FnReturnPictureString(MTBDetails[2].Text, true);
 
             FileInfo FI = new FileInfo(OFDPicture.FileName);
-            FI.CopyTo(destPath, true);
-            // The stream is closed even when the file is not an image.
-            using (FileStream fs = new FileStream(destPath, FileMode.Open, System.IO.FileAccess.Read))
+            // The chosen file is read before it is copied: a file that is not an image throws here
+            // and leaves the member's photo as it was. The stream is closed either way.
+            using (FileStream fs = new FileStream(OFDPicture.FileName, FileMode.Open, System.IO.FileAccess.Read))
             using (Image img = Image.FromStream(fs))
                 MemberPic.Image = new Bitmap(img);
+            FI.CopyTo(destPath, true);
 
             MemberPic.Name = FnReturnPictureString(MTBDetails[2].Text, false);
         }

@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -352,6 +353,12 @@ namespace FitnessManager.Tests
                 Assert.Equal(File.ReadAllBytes(image), File.ReadAllBytes(Pictures + "Dupont Jean.jpg"));
                 Assert.Equal("Dupont Jean.jpg", photo.Name);
                 Assert.Equal(new Size(4, 3), photo.Image.Size);
+
+                // A file that is not an image throws before it is copied: the photo stays.
+                files.FileName = Path.Combine(Path.GetTempPath(), "fitmgr-notes.jpg");
+                File.WriteAllText(files.FileName, "pas une image");
+                Assert.Throws<TargetInvocationException>(() => Gui.Call(w, "OFDPicture_FileOk", files, new CancelEventArgs()));
+                Assert.Equal(File.ReadAllBytes(image), File.ReadAllBytes(Pictures + "Dupont Jean.jpg"));
             }
         }
 
