@@ -244,11 +244,11 @@ namespace FitnessManager
             // indexes, replacing the previous references.
             FLPDetailsMembers.Controls.Clear();
 
-            // These 13 slots correspond to the label indexes below. Each array has 99 slots, so z
-            // must stay below 99.
-            int z = 13;
+            // These 13 slots correspond to the label indexes below. Each array has 99 slots, so
+            // fieldCount must stay below 99.
+            int fieldCount = 13;
 
-            for (int i = 0; i < z; i++)
+            for (int i = 0; i < fieldCount; i++)
             {
                 MLBLDetails[i] = new System.Windows.Forms.Label();
                 System.Windows.Forms.Label lBLCurrent = MLBLDetails[i];
@@ -483,10 +483,10 @@ namespace FitnessManager
         {
 
             int retNuméro = 0;
-            string queir = "SELECT Numéro FROM Member ";
+            string query = "SELECT Numéro FROM Member ";
 
             DBConnection.Open();
-            OleDbCommand comm = new OleDbCommand(queir, DBConnection);
+            OleDbCommand comm = new OleDbCommand(query, DBConnection);
             OleDbDataReader reader = comm.ExecuteReader();
 
             while (reader.Read())
@@ -565,7 +565,7 @@ namespace FitnessManager
                 
 
                         string currentTable = "Member";
-                        string queir = "INSERT INTO " + currentTable + " (Numéro, Nom_membre, DateIn,Adresse,CodePostal, Ville, date_naissance, nationalite, Assurance, Payé, Remarque, Actif   ) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ? )";
+                        string query = "INSERT INTO " + currentTable + " (Numéro, Nom_membre, DateIn,Adresse,CodePostal, Ville, date_naissance, nationalite, Assurance, Payé, Remarque, Actif   ) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ? )";
 
                         object[] values = new object[] {
                             MNumDetails[1].Value.ToString(),
@@ -576,7 +576,7 @@ namespace FitnessManager
                             DTPDetails[10].Value.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                             MTBDetails[11].Text, MCKBDetails[12].Checked };
 
-                        FnInsertIntoDB(queir, values);
+                        FnInsertIntoDB(query, values);
                     }
                     else
                         System.Windows.Forms.MessageBox.Show("Veuillez introduire un nouveau numéro");
@@ -593,9 +593,9 @@ namespace FitnessManager
                     int memberId;
                     int.TryParse(ID, out memberId);
 
-                    string queir = "UPDATE Member SET  Numéro = ?,Nom_membre = ?,DateIn = ?, Adresse = ?,CodePostal = ?,Ville = ?,date_naissance = ?,nationalite = ?,Assurance = ?,Payé = ?,Remarque = ?, Actif = ?  WHERE ID = ?";
+                    string query = "UPDATE Member SET  Numéro = ?,Nom_membre = ?,DateIn = ?, Adresse = ?,CodePostal = ?,Ville = ?,date_naissance = ?,nationalite = ?,Assurance = ?,Payé = ?,Remarque = ?, Actif = ?  WHERE ID = ?";
  
-                    OleDbCommand myCommand = new OleDbCommand(queir, DBConnection);
+                    OleDbCommand myCommand = new OleDbCommand(query, DBConnection);
                     // The names given here are labels only. The provider binds by position, so
                     // these calls must stay in the same order as the '?' marks in the UPDATE, with
                     // ID last.
@@ -757,9 +757,9 @@ namespace FitnessManager
         private void FnFillFLPDetailsArticles(string Identifiant, bool FillWithData)
         {
             FLPDetailsArticles.Controls.Clear();
-            int z = 6;
+            int fieldCount = 6;
 
-            for (int i = 0; i < z; i++)
+            for (int i = 0; i < fieldCount; i++)
             {
                 ALBLDetails[i] = new System.Windows.Forms.Label();
                 System.Windows.Forms.Label lBLCurrent = ALBLDetails[i];
@@ -863,42 +863,42 @@ namespace FitnessManager
 
         private void FnGenerateListing(string ListingOption)
         {
-            string myStr = string.Empty;
-            string myStr2 = string.Empty;
-            string myStr3 = string.Empty;
+            string listing = string.Empty;
+            string query = string.Empty;
+            string separator = string.Empty;
 
             //prepare query string
 
             if (ListingOption == "0")
             {
-                myStr = "------------------------";
-                myStr += "\r\nListe des membres actifs";
-                myStr += "\r\n------------------------";
+                listing = "------------------------";
+                listing += "\r\nListe des membres actifs";
+                listing += "\r\n------------------------";
 
-                myStr2 = "SELECT Nom_membre, Numéro, Assurance FROM Member WHERE Actif = true ORDER BY Nom_membre";
+                query = "SELECT Nom_membre, Numéro, Assurance FROM Member WHERE Actif = true ORDER BY Nom_membre";
             }
             else
                 if (ListingOption == "1")
                 {
-                    myStr = "--------------------------";
-                    myStr += "\r\nListe des membres inactifs";
-                    myStr += "\r\n--------------------------";
+                    listing = "--------------------------";
+                    listing += "\r\nListe des membres inactifs";
+                    listing += "\r\n--------------------------";
 
-                    myStr2 = "SELECT Nom_membre, Numéro, Assurance FROM Member WHERE Actif = false ORDER BY Nom_membre ";
+                    query = "SELECT Nom_membre, Numéro, Assurance FROM Member WHERE Actif = false ORDER BY Nom_membre ";
                 }
                 else
                     if (ListingOption == "2")
                 {
-                    myStr = "------------------------------";
-                    myStr += "\r\nListe des cotisations impayées";
-                    myStr += "\r\n------------------------------";
+                    listing = "------------------------------";
+                    listing += "\r\nListe des cotisations impayées";
+                    listing += "\r\n------------------------------";
 
-                    myStr2 = "SELECT Nom_membre, Numéro, DateIn, Remarque, Assurance, Payé FROM Member WHERE Actif = true ORDER BY Nom_membre ";
+                    query = "SELECT Nom_membre, Numéro, DateIn, Remarque, Assurance, Payé FROM Member WHERE Actif = true ORDER BY Nom_membre ";
                 }
 
             //and execute query
             DBConnection.Open();
-            OleDbCommand cmd = new OleDbCommand(myStr2, DBConnection);
+            OleDbCommand cmd = new OleDbCommand(query, DBConnection);
             OleDbDataReader reader = cmd.ExecuteReader();
 
             DateTime DtIn;
@@ -909,22 +909,22 @@ namespace FitnessManager
                 
                 // The columns are padded to fixed widths (name 50 characters, number 5) so the
                 // listing lines up in a monospaced view. The separator row uses the same widths.
-                myStr += "\r\n\r\n" + "Nom Prénom".PadRight(50) + " : " + "REF".PadRight(5) + " : Assurance";
+                listing += "\r\n\r\n" + "Nom Prénom".PadRight(50) + " : " + "REF".PadRight(5) + " : Assurance";
 
-                myStr3 = "\r\n" + "".PadRight(50, '-') + "---" + "".PadRight(5, '-') + "--------------";
-                myStr += myStr3;
+                separator = "\r\n" + "".PadRight(50, '-') + "---" + "".PadRight(5, '-') + "--------------";
+                listing += separator;
 
                 while (reader.Read())
                 {
-                    myStr += "\r\n" + reader["Nom_membre"].ToString().PadRight(50) + " : " + reader["Numéro"].ToString().PadRight(5) + " : " + reader["Assurance"].ToString();
+                    listing += "\r\n" + reader["Nom_membre"].ToString().PadRight(50) + " : " + reader["Numéro"].ToString().PadRight(5) + " : " + reader["Assurance"].ToString();
                 }
             }
                 else if (ListingOption == "2")
             {
-                myStr += "\r\n\r\n" + "REF".PadRight(5) + " : " + "Entrée".PadRight(12) + " : " + "Nom Prénom".PadRight(50) + " : " + "Assurance".PadRight(12) + " : " + "Payé jusqu'";
+                listing += "\r\n\r\n" + "REF".PadRight(5) + " : " + "Entrée".PadRight(12) + " : " + "Nom Prénom".PadRight(50) + " : " + "Assurance".PadRight(12) + " : " + "Payé jusqu'";
 
-                myStr3 = "\r\n" + "".PadRight(5,'-') + "---" + "".PadRight(12,'-') + "---" + "".PadRight(50,'-') + "---" + "".PadRight(12,'-') + "---" + "".PadRight(12,'-');
-                myStr += myStr3;
+                separator = "\r\n" + "".PadRight(5,'-') + "---" + "".PadRight(12,'-') + "---" + "".PadRight(50,'-') + "---" + "".PadRight(12,'-') + "---" + "".PadRight(12,'-');
+                listing += separator;
 
                 while (reader.Read())
                 {
@@ -946,7 +946,7 @@ namespace FitnessManager
                                 + reader["Payé"].ToString().Split('/')[2];                            
                         }
                         
-                        myStr += "\r\n" + reader["Numéro"].ToString().PadRight(5) + " : " + reader["DateIn"].ToString().PadRight(12) + " : " 
+                        listing += "\r\n" + reader["Numéro"].ToString().PadRight(5) + " : " + reader["DateIn"].ToString().PadRight(12) + " : " 
                             + reader["Nom_membre"].ToString().PadRight(50) + " : " + reader["Assurance"].ToString().PadRight(12) + " : " 
                             + myDate;
                     }
@@ -954,13 +954,13 @@ namespace FitnessManager
             }
 
             // The separator line is repeated after the rows to close the table.
-            myStr += myStr3;
+            listing += separator;
 
             reader.Close();
 
             DBConnection.Close();
 
-            FrmListing frmListing = new FrmListing(myStr, false);
+            FrmListing frmListing = new FrmListing(listing, false);
 
             frmListing.ShowDialog();
         }
@@ -986,11 +986,11 @@ namespace FitnessManager
 
                 // Rows are deleted by ID, read from the read-only box at index 0. If the box is
                 // not numeric, TryParse leaves 0.
-                string queir = "DELETE FROM " + currentTable + " WHERE ID = ?";
+                string query = "DELETE FROM " + currentTable + " WHERE ID = ?";
                 int memberId;
                 int.TryParse(MTBDetails[0].Text, out memberId);
 
-                FnDeleteFromDB(queir, new object[] { memberId });
+                FnDeleteFromDB(query, new object[] { memberId });
 
                 FnInitMemberList();
                 // After deletion, the list is reloaded and the form is reset to a blank new entry.
