@@ -121,10 +121,6 @@ namespace FitnessManager
 
         internal void FnInitDB(string myQuery)
         {
-            Object returnValue = null;
-            string strResult = string.Empty;
-            
-
             OleDbCommand myCommand;
 
             // The connection is closed at the end only if this method opened it. A caller that
@@ -138,10 +134,7 @@ namespace FitnessManager
                 OpenedLocaly = false;
 
             myCommand = new OleDbCommand(myQuery, DBConnection);
-            returnValue = myCommand.ExecuteScalar();
-
-            if (returnValue != null)
-                strResult = returnValue.ToString();
+            myCommand.ExecuteScalar();
 
             if (OpenedLocaly)
                 DBConnection.Close();
@@ -293,15 +286,13 @@ namespace FitnessManager
                     MNumDetails[i].Maximum = new decimal(99999);
                     MNumDetails[i].Increment = new decimal(1);
                     MNumDetails[i].DecimalPlaces = 0;
-                    NumericUpDown numCurrent = MNumDetails[i];
-                    FnSetupControl(numCurrent, FLPDetailsMembers);
+                    FnSetupControl(MNumDetails[i], FLPDetailsMembers);
                 }
                 else
                     if (i == 3 || i == 7 || i == 9 || i == 10)
                     {
                         DTPDetails[i] = new System.Windows.Forms.DateTimePicker();
-                        DateTimePicker dtpCurrent = DTPDetails[i];
-                        FnSetupControl(dtpCurrent, FLPDetailsMembers);
+                        FnSetupControl(DTPDetails[i], FLPDetailsMembers);
                         if (i == 10)
                         {
                             DTPDetails[i].Format = DateTimePickerFormat.Custom;
@@ -319,15 +310,13 @@ namespace FitnessManager
                         if (i == 12)
                         {
                             MCKBDetails[i] = new System.Windows.Forms.CheckBox();
-                            CheckBox ckbCurrent = MCKBDetails[i];
-                            FnSetupControl(ckbCurrent, FLPDetailsMembers);
+                            FnSetupControl(MCKBDetails[i], FLPDetailsMembers);
                         }
 
                         else
                         {
                             MTBDetails[i] = new System.Windows.Forms.TextBox();
-                            TextBox tbCurrent = MTBDetails[i];
-                            FnSetupControl(tbCurrent, FLPDetailsMembers);
+                            FnSetupControl(MTBDetails[i], FLPDetailsMembers);
                         }
 
 
@@ -564,8 +553,7 @@ namespace FitnessManager
                     {
                 
 
-                        string currentTable = "Member";
-                        string query = "INSERT INTO " + currentTable + " (Numéro, Nom_membre, DateIn,Adresse,CodePostal, Ville, date_naissance, nationalite, Assurance, Payé, Remarque, Actif   ) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ? )";
+                        string query = "INSERT INTO Member (Numéro, Nom_membre, DateIn,Adresse,CodePostal, Ville, date_naissance, nationalite, Assurance, Payé, Remarque, Actif   ) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ? )";
 
                         object[] values = new object[] {
                             MNumDetails[1].Value.ToString(),
@@ -589,9 +577,8 @@ namespace FitnessManager
                 {
                     DBConnection.Open();                    
 
-                    string ID = MTBDetails[0].Text;
                     int memberId;
-                    int.TryParse(ID, out memberId);
+                    int.TryParse(MTBDetails[0].Text, out memberId);
 
                     string query = "UPDATE Member SET  Numéro = ?,Nom_membre = ?,DateIn = ?, Adresse = ?,CodePostal = ?,Ville = ?,date_naissance = ?,nationalite = ?,Assurance = ?,Payé = ?,Remarque = ?, Actif = ?  WHERE ID = ?";
  
@@ -779,8 +766,7 @@ namespace FitnessManager
                     lBLCurrent.Text = "Stock Actuel";
 
                 ATBDetails[i] = new System.Windows.Forms.TextBox();
-                TextBox tbCurrent = ATBDetails[i];
-                FnSetupControl(tbCurrent, FLPDetailsArticles);
+                FnSetupControl(ATBDetails[i], FLPDetailsArticles);
             }
 
             if (FillWithData)
@@ -824,7 +810,7 @@ namespace FitnessManager
         private void FnSetupControl(System.Windows.Forms.Control c, FlowLayoutPanel f)
         {
             f.Controls.Add(c);
-            if (c.GetType().Name.ToString() == "Label")
+            if (c.GetType().Name == "Label")
             {
                 ((System.Windows.Forms.Label)c).TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 
@@ -982,11 +968,9 @@ namespace FitnessManager
 
             if (myDialog == System.Windows.Forms.DialogResult.Yes)
             {
-                string currentTable = "Member";
-
                 // Rows are deleted by ID, read from the read-only box at index 0. If the box is
                 // not numeric, TryParse leaves 0.
-                string query = "DELETE FROM " + currentTable + " WHERE ID = ?";
+                string query = "DELETE FROM Member WHERE ID = ?";
                 int memberId;
                 int.TryParse(MTBDetails[0].Text, out memberId);
 
